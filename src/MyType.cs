@@ -12,7 +12,6 @@ internal class MyType {
     numbers.value swap_num = new numbers.value();
     numbers.value swap_name = new numbers.value();
     numbers.value check = new numbers.value();
-    string tempstr_;
     raptor.Value_Array nom = new raptor.Value_Array();
     raptor.Value_Array cal = new raptor.Value_Array();
     i=(numbers_pkg.make_value__2(1d))._deep_clone();
@@ -21,8 +20,7 @@ internal class MyType {
     swap_num=(numbers_pkg.make_value__2(0d))._deep_clone();
     swap_name=(numbers_pkg.make_string_value(""))._deep_clone();
     check=(numbers_pkg.make_value__2(0d))._deep_clone();
-    tempstr_=numbers_pkg.string_of(numbers_pkg.make_string_value(" ¿CUÁNTOS REGISTROS DESEAS INGRESAR? "));
-    nr=(ada_runtime_pkg.prompt_dialog(tempstr_,false))._deep_clone();
+    nr=(ada_runtime_pkg.prompt_dialog(numbers_pkg.string_of(numbers_pkg.make_string_value(" ¿CUÁNTOS REGISTROS DESEAS INGRESAR? ")),false))._deep_clone();
     // Writing index nr first creates both arrays out to nr, so the loop below fills slots 1..nr.
     // For nr = 0 the input loop never runs, because i starts at 1.
     nom.Set_Value(nr,numbers_pkg.make_string_value(""));
@@ -31,12 +29,10 @@ internal class MyType {
       if (numbers_pkg.Ogt(i,nr)) {
         break;
       }
-      tempstr_=numbers_pkg.string_of(numbers_pkg.Oadd(numbers_pkg.make_string_value(" ESCRIBE EL NOMBRE DEL ALUMNO "),i));
       // Each name and grade share the index i, and the sort swaps both arrays together to keep
       // each pair matched.
-      nom.Set_Value(i,ada_runtime_pkg.prompt_dialog(tempstr_,true));
-      tempstr_=numbers_pkg.string_of(numbers_pkg.Oadd(numbers_pkg.make_string_value(" ESCRIBE LA CALIFICACIÓN DEL ALUMNO "),nom.Get_Value(i)));
-      cal.Set_Value(i,ada_runtime_pkg.prompt_dialog(tempstr_,true));
+      nom.Set_Value(i,ada_runtime_pkg.prompt_dialog(numbers_pkg.string_of(numbers_pkg.Oadd(numbers_pkg.make_string_value(" ESCRIBE EL NOMBRE DEL ALUMNO "),i)),true));
+      cal.Set_Value(i,ada_runtime_pkg.prompt_dialog(numbers_pkg.string_of(numbers_pkg.Oadd(numbers_pkg.make_string_value(" ESCRIBE LA CALIFICACIÓN DEL ALUMNO "),nom.Get_Value(i))),true));
       i=(numbers_pkg.Oadd(i,numbers_pkg.make_value__2(1d)))._deep_clone();
     }
     // The input loop leaves i at nr + 1, so it must go back to 1 before sorting.

@@ -2,9 +2,7 @@ using System;
 using raptor;
 
 internal class MyType {
-  internal static Random random_generator;
   public static void Main() {
-    random_generator = new System.Random();
     ada_interpreter_pkg.adainit();
     numbers.value i = new numbers.value();
     numbers.value j = new numbers.value();
